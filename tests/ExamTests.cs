@@ -63,6 +63,7 @@ namespace Lormebex.Tests
 				c.Page2b.NieprawidlowaGlowaRadio.Checked = true;
 				c.Page2b.NieprawidlowaGlowa.Text = "opis";
 				Radio(c.Page3.PlynGourp, "zwiększona").Checked = true;
+				Check(c.Page3, "Ocena szyjki macicy").Checked = true;
 				c.Page3.DlugoscSzyjki.Text = "31";
 				c.Page3.Komentarz.Text = "uwagi";
 				Check(c.Page5.Zarodek2Group, "zastawka mitralna").Checked = true;
@@ -87,6 +88,8 @@ namespace Lormebex.Tests
 				Assert.Equal("opis", d.Page2b.NieprawidlowaGlowa.Text);
 				Assert.True(Radio(d.Page3.PlynGourp, "zwiększona").Checked);
 				Assert.Equal("31", d.Page3.DlugoscSzyjki.Text);
+				Assert.True(d.Page3.DlugoscSzyjki.Enabled);
+				Assert.False(d.Page3.PrzeplywyPlodu.Enabled);
 				Assert.Equal("uwagi", d.Page3.Komentarz.Text);
 				Assert.True(Radio(d.Page5.radioGroupZastawMitr, "niedomykalność").Checked);
 				Assert.True(d.Page5.radioGroupZastawMitr.Enabled);
