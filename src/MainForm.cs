@@ -73,17 +73,11 @@ namespace Lormebex
 			module.SetProperty(CiazaDataModule.CIAZA_MNOGA, CiazaMnogaCheck.Checked);
 		}
 
-		/// <summary>The exam's report as it is now.</summary>
-		public Render Raport()
-		{
-			module.GetData();
-			return module.Data.FillRender(new Render());
-		}
-
 		private void PodgladButton_Click(object sender, EventArgs e)
 		{
+			module.GetData();
 			PrintPreviewDialog dialog = new PrintPreviewDialog();
-			dialog.Document = Raport();
+			dialog.Document = module.Data.FillRender(new Render());
 			dialog.ClientSize = new System.Drawing.Size(760, 720);
 			// Mono's preview leaves its Print button undone: there the report is printed from here.
 			foreach (Control c in dialog.Controls)

@@ -23,24 +23,18 @@ namespace Lormebex.Printing
 		public static Font DefaultBoldFont = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Bold);
 		public static Font DefaultUnderlineFont = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Underline);
 
-		private class Mark
-		{
-			public string Name;
-			public Mark(string name) { Name = name; }
-		}
+		private static readonly object NEW_LINE = new object();
+		private static readonly object SET_MARGIN = new object();
+		private static readonly object RESET_MARGIN = new object();
 
-		private static readonly Mark NEW_LINE = new Mark("NewLine");
-		private static readonly Mark SET_MARGIN = new Mark("SetMargin");
-		private static readonly Mark RESET_MARGIN = new Mark("ResetMargin");
-
-		// What was written: strings (words with their spaces), Fonts, Marks and CustomDraws.
+		// What was written: strings (words with their spaces), Fonts, the marks above and CustomDraws.
 		private ArrayList items = new ArrayList();
 		private StringBuilder text = new StringBuilder();
 
 		// Layout state, kept from one printed page to the next.
 		private int next;
 		private Font font;
-		private float x, left = -1;
+		private float left;
 		private Stack margins = new Stack();
 
 		public void Font(Font f)
@@ -51,7 +45,7 @@ namespace Lormebex.Printing
 		public void Write(string s)
 		{
 			text.Append(s);
-			foreach (string word in System.Text.RegularExpressions.Regex.Split(s, @"(?<=\s)"))
+			foreach (string word in System.Text.RegularExpressions.Regex.Split(s, "(?<= )"))
 				if (word.Length > 0)
 					items.Add(word);
 		}
@@ -119,8 +113,7 @@ namespace Lormebex.Printing
 			}
 			StringFormat format = new StringFormat(StringFormat.GenericTypographic);
 			format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
-			float y = bounds.Top, lineHeight = 0;
-			x = left;
+			float x = left, y = bounds.Top, lineHeight = 0;
 			for (; next < items.Count; next++)
 			{
 				object item = items[next];
