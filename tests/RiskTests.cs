@@ -7,13 +7,14 @@ namespace Lormebex.Tests
 	public class RiskTests
 	{
 		[Fact]
-		public void PointFollowsTheCervicalLengthAndStaysWhenTheFieldIsEmptied()
+		public void PointFollowsTheCervicalLengthAndStaysWhenTheFieldIsEmptiedOrNoNumber()
 		{
 			using (MainForm form = new MainForm())
 			{
 				Ciaza15Control c = ExamTests.Pages(form);
 				c.Page3.DlugoscSzyjki.Text = "12";
 				c.Page3.DlugoscSzyjki.Text = "";
+				c.Page3.DlugoscSzyjki.Text = ".";
 				RiskWykres.Punkt p = (RiskWykres.Punkt)Assert.Single(c.Page6.WykresRisk.Points);
 				Assert.Equal(12f, p.P.X);
 				Assert.Equal((float)c.Page6.WykresRisk.getVal(12), p.P.Y);

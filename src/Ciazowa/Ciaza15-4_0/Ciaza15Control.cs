@@ -128,9 +128,9 @@ namespace Lormebex.Ciaza.Ciaza15
 		private void DlugoscSzyjki_TextChanged(object sender, EventArgs e)
 		{
 			string d = Page3.DlugoscSzyjki.Text;
-			if (!d.Equals(""))
+			double val;
+			if (double.TryParse(d, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out val))
 			{
-				double val = double.Parse(d, System.Globalization.CultureInfo.InvariantCulture);
 				double risk = Page6.WykresRisk.getVal(val);
 				Page6.WykresRisk.ClearPoints();
 				Page6.WykresRisk.InsertPoint(new PointF((float)val, (float)risk), "Ryzyko", 0);
