@@ -807,7 +807,7 @@ namespace Lormebex.Ciaza.Ciaza15
             else
             {
                 render.Font(Render.DefaultUnderlineFont);
-                render.Write("stwierdzono_nieprawidłowości");
+                render.Write("stwierdzono nieprawidłowości");
                 render.Font(Render.DefaultFont);
                 render.Write(" - " + GetString(DETAL_NIEPR_KEY));
             }
@@ -892,6 +892,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 render.Font(Render.DefaultBoldFont);
                 render.Write("Przepływ w przewodzie żylnym (DV)");
                 render.Font(Render.DefaultFont);
+                render.NewLine();
                 int pi = GetInt(PSPD_PRZEPLYW_KEY);
                 if (pi == 1)
                 {
