@@ -91,6 +91,8 @@ namespace Lormebex
 						}
 					};
 			dialog.ShowDialog(this);
+			dialog.Document.Dispose();
+			dialog.Dispose();
 		}
 
 		private static void DodDane(AbstractDataModule data, Control page, bool get)

@@ -113,6 +113,7 @@ namespace Lormebex.Wykresy
 				g.FillEllipse(mark, x - 3, y - 3, 6, 6);
 				Render.DrawText(g, punkt.Label + " " + punkt.P.Y.ToString("0.#", CultureInfo.InvariantCulture) + " %", font, mark, x + 5, y - 12, null);
 			}
+			font.Dispose();
 			return r.Height;
 		}
 	}
