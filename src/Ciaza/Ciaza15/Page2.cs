@@ -140,7 +140,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.checkBox20 = new CheckBox();
 			this.checkBox21 = new CheckBox();
 			this.checkBox22 = new CheckBox();
-			// GAPS plans 26 GA formulas; no further published formula is implemented, so checkBox23..31 stay in no panel.
+			// checkBox23..31 hold no formula, so they stay in no panel.
 			this.checkBox23 = new CheckBox();
 			this.checkBox24 = new CheckBox();
 			this.checkBox25 = new CheckBox();
