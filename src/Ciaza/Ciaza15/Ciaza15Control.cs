@@ -117,7 +117,7 @@ namespace Lormebex.Ciaza.Ciaza15
 
 		private void Page1_CiazaNumerChanged(Page1 page1)
 		{
-			if (this != null && page1.nrCiazy2DataMiesiaczki != null)
+			if (page1.nrCiazy2DataMiesiaczki != null)
 			{
 				int key = Convert.ToInt32(page1.CiazaNumer.Value);
 				if (page1.nrCiazy2DataMiesiaczki.ContainsKey(key))
@@ -226,10 +226,6 @@ namespace Lormebex.Ciaza.Ciaza15
 			this[INNA_LAMDA_KEY] = "";
 			this[UKM_KEY] = "";
       this[WYKRES_KEY2] = false;
-
-			this[ENABLED_DATA_KEY] = 0;
-			this[PLODY_KEY] = new DataList(typeof(PlodDataModule), 1, this);
-			this[KOMENTARZ_SZYJKI_KEY] = "";
 		}
 
 		public override void GetData(Control control)
@@ -371,8 +367,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			render.ResetMargin();
 			render.NewLine();
 
-			int g;
-			g = 0;
+			int g = 0;
 			if (IsCiazaMnoga())
 			{
 				g = GetInt(LAMBDA_KEY);
