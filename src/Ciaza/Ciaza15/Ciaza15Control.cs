@@ -400,77 +400,76 @@ namespace Lormebex.Ciaza.Ciaza15
 				render.Write("   ");
 				render.SetMargin();
 
-				DataList plod1 = (DataList)this[PLODY_KEY];
-				for (int i = 1; i <= plod1.Count; i++)
+				for (int i = 1; i <= plod.Count; i++)
 				{
-					PlodDataModule plod2 = (PlodDataModule)plod1[i];
+					PlodDataModule plodData = (PlodDataModule)plod[i];
 					render.Write("Płód " + i);
 					render.SetMargin();
 
-					if (!plod2.EmptyAll(PlodDataModule.PEPOWINA_PI_KEY, PlodDataModule.PEPOWINA_SD_KEY, PlodDataModule.PEPOWINA_RI_KEY))
+					if (!plodData.EmptyAll(PlodDataModule.PEPOWINA_PI_KEY, PlodDataModule.PEPOWINA_SD_KEY, PlodDataModule.PEPOWINA_RI_KEY))
 					{
 						render.Write("Tętnica pępkowa: ");
-						if (!plod2.EmptyVal(PlodDataModule.PEPOWINA_PI_KEY))
-							render.Write("PI " + plod2.GetDouble(PlodDataModule.PEPOWINA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
-						if (!plod2.EmptyVal(PlodDataModule.PEPOWINA_SD_KEY))
-							render.Write("S/D " + plod2.GetDouble(PlodDataModule.PEPOWINA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
-						if (!plod2.EmptyVal(PlodDataModule.PEPOWINA_RI_KEY))
-							render.Write("RI " + plod2.GetDouble(PlodDataModule.PEPOWINA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.PEPOWINA_PI_KEY))
+							render.Write("PI " + plodData.GetDouble(PlodDataModule.PEPOWINA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.PEPOWINA_SD_KEY))
+							render.Write("S/D " + plodData.GetDouble(PlodDataModule.PEPOWINA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.PEPOWINA_RI_KEY))
+							render.Write("RI " + plodData.GetDouble(PlodDataModule.PEPOWINA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						render.Write(". ");
 					}
 
-					if (!plod2.EmptyAll(PlodDataModule.SRODKOWA_PI_KEY, PlodDataModule.SRODKOWA_SD_KEY, PlodDataModule.SRODKOWA_RI_KEY))
+					if (!plodData.EmptyAll(PlodDataModule.SRODKOWA_PI_KEY, PlodDataModule.SRODKOWA_SD_KEY, PlodDataModule.SRODKOWA_RI_KEY))
 					{
 						render.Write("Tętnica środkowa mózgu: ");
-						if (!plod2.EmptyVal(PlodDataModule.SRODKOWA_PI_KEY))
-							render.Write("PI " + plod2.GetDouble(PlodDataModule.SRODKOWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
-						if (!plod2.EmptyVal(PlodDataModule.SRODKOWA_SD_KEY))
-							render.Write("S/D " + plod2.GetDouble(PlodDataModule.SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
-						if (!plod2.EmptyVal(PlodDataModule.SRODKOWA_RI_KEY))
-							render.Write("RI " + plod2.GetDouble(PlodDataModule.SRODKOWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.SRODKOWA_PI_KEY))
+							render.Write("PI " + plodData.GetDouble(PlodDataModule.SRODKOWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.SRODKOWA_SD_KEY))
+							render.Write("S/D " + plodData.GetDouble(PlodDataModule.SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.SRODKOWA_RI_KEY))
+							render.Write("RI " + plodData.GetDouble(PlodDataModule.SRODKOWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						render.Write(". ");
 					}
 
-					if (!plod2.EmptyAll(PlodDataModule.CPP_KEY, PlodDataModule.CPR_KEY))
+					if (!plodData.EmptyAll(PlodDataModule.CPP_KEY, PlodDataModule.CPR_KEY))
 					{
 						render.Write("Współczynniki mózgowo-pępowinowe: ");
-						if (!plod2.EmptyVal(PlodDataModule.CPP_KEY))
-							render.Write("CPP " + plod2.GetString(PlodDataModule.CPP_KEY) + " ");
-						if (!plod2.EmptyVal(PlodDataModule.CPR_KEY))
-							render.Write("CPR " + plod2.GetString(PlodDataModule.CPR_KEY));
+						if (!plodData.EmptyVal(PlodDataModule.CPP_KEY))
+							render.Write("CPP " + plodData.GetString(PlodDataModule.CPP_KEY) + " ");
+						if (!plodData.EmptyVal(PlodDataModule.CPR_KEY))
+							render.Write("CPR " + plodData.GetString(PlodDataModule.CPR_KEY));
 						render.Write(". ");
 					}
 
-					g = (int)plod2[PlodDataModule.ZYLA_KEY];
-					if (plod2.GetBool(PlodDataModule.ZYLA_PEPKOWA_CHECK))
+					g = (int)plodData[PlodDataModule.ZYLA_KEY];
+					if (plodData.GetBool(PlodDataModule.ZYLA_PEPKOWA_CHECK))
 					{
 						render.Write("Żyła pępkowa: ");
 						render.Write(g == 1 ? "bez cech pulsacji" : "obecna pulsacja żylna");
 					  render.NewLine(); 
 					}
 
-					if (!plod2.EmptyAll(PlodDataModule.PRAWA_PI_KEY, PlodDataModule.PRAWA_RI_KEY, PlodDataModule.PRAWA_SD_KEY))
+					if (!plodData.EmptyAll(PlodDataModule.PRAWA_PI_KEY, PlodDataModule.PRAWA_RI_KEY, PlodDataModule.PRAWA_SD_KEY))
 					{
 						render.Write("Tętnica maciczna prawa: ");
 						bool f = false;
-						if (!plod2.EmptyVal(PlodDataModule.PRAWA_PI_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.PRAWA_PI_KEY))
 						{
-							render.Write("PI " + plod2.GetDouble(PlodDataModule.PRAWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("PI " + plodData.GetDouble(PlodDataModule.PRAWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 							f = true;
 						}
-						if (!plod2.EmptyVal(PlodDataModule.PRAWA_SD_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.PRAWA_SD_KEY))
 						{
 							f = true;
-							render.Write("S/D " + plod2.GetDouble(PlodDataModule.PRAWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("S/D " + plodData.GetDouble(PlodDataModule.PRAWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						}
-						if (!plod2.EmptyVal(PlodDataModule.PRAWA_RI_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.PRAWA_RI_KEY))
 						{
 							f = true;
-							render.Write("RI " + plod2.GetDouble(PlodDataModule.PRAWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("RI " + plodData.GetDouble(PlodDataModule.PRAWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						}
 						if (f)
 						{
-							if (plod2.GetInt(PlodDataModule.FALA_PRAWA_KEY) == 2)
+							if (plodData.GetInt(PlodDataModule.FALA_PRAWA_KEY) == 2)
 								render.Write(", fala tętna bez wcięcia wczesno rozkurczowego");
 							else
 								render.Write(", fala tętna z wcięciem wczesno rozkurczowego");
@@ -478,28 +477,28 @@ namespace Lormebex.Ciaza.Ciaza15
 						render.NewLine();
 					}
 
-					if (!plod2.EmptyAll(PlodDataModule.LEWA_PI_KEY, PlodDataModule.LEWA_RI_KEY, PlodDataModule.LEWA_SD_KEY))
+					if (!plodData.EmptyAll(PlodDataModule.LEWA_PI_KEY, PlodDataModule.LEWA_RI_KEY, PlodDataModule.LEWA_SD_KEY))
 					{
 						render.Write("Tętnica maciczna lewa: ");
 						bool f = false;
-						if (!plod2.EmptyVal(PlodDataModule.LEWA_PI_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.LEWA_PI_KEY))
 						{
 							f = true;
-							render.Write("PI " + plod2.GetDouble(PlodDataModule.LEWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("PI " + plodData.GetDouble(PlodDataModule.LEWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						}
-						if (!plod2.EmptyVal(PlodDataModule.LEWA_SD_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.LEWA_SD_KEY))
 						{
 							f = true;
-							render.Write("S/D " + plod2.GetDouble(PlodDataModule.LEWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("S/D " + plodData.GetDouble(PlodDataModule.LEWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						}
-						if (!plod2.EmptyVal(PlodDataModule.LEWA_RI_KEY))
+						if (!plodData.EmptyVal(PlodDataModule.LEWA_RI_KEY))
 						{
 							f = true;
-							render.Write("RI " + plod2.GetDouble(PlodDataModule.LEWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
+							render.Write("RI " + plodData.GetDouble(PlodDataModule.LEWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
 						}
 						if (f)
 						{
-							if (plod2.GetInt(PlodDataModule.FALA_LEWA_KEY) == 2)
+							if (plodData.GetInt(PlodDataModule.FALA_LEWA_KEY) == 2)
 								render.Write(", fala tętna bez wcięcia wczesno rozkurczowego");
 							else
 								render.Write(", fala tętna z wcięciem wczesno rozkurczowego");
@@ -507,8 +506,8 @@ namespace Lormebex.Ciaza.Ciaza15
 						render.NewLine();
 					}
 
-					if (!plod2.EmptyVal(PlodDataModule.PRZEPLYWKOMENT_KEY))
-						render.Write(plod2.GetString(PlodDataModule.PRZEPLYWKOMENT_KEY));
+					if (!plodData.EmptyVal(PlodDataModule.PRZEPLYWKOMENT_KEY))
+						render.Write(plodData.GetString(PlodDataModule.PRZEPLYWKOMENT_KEY));
 
 					render.ResetMargin();
 					render.NewLine();
