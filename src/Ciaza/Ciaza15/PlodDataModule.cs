@@ -200,14 +200,14 @@ namespace Lormebex.Ciaza.Ciaza15
 
         public override void GetData(Control control)
         {
-            if (control as Page2 != null)
+            if (control is Page2)
             {
                 Page2 p = (Page2)control;
                 base[BADANIE2_CHECK] = p.checkBoxCRL.Checked;
                 base[BADANIE2_TERMIN] = p.TerminCRL.Text;
             }
 
-            if (control as Przeplywy != null)
+            if (control is Przeplywy)
             {
                 Przeplywy p = control as Przeplywy;
                 base[ZYLA_PEPKOWA_CHECK] = p.checkBoxZylapep.Checked;
@@ -231,7 +231,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 base[PRZEPLYWKOMENT_KEY] = p.textBoxKomentarz.Text;
             }
 
-            if (control as Page2 != null)
+            if (control is Page2)
             {
                 Page2 p = (Page2)control;
 
@@ -265,7 +265,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 base[BPD_KEY] = p.BPD.DoubleValue;
             }
 
-            if (control as Page2b != null)
+            if (control is Page2b)
             {
                 Page2b p = (Page2b)control;
                 base[DETAL_KEY] = GetRadioData(p.DetalicznaOcenaGroup);
@@ -289,7 +289,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 base[PSPD_PRZEPLYW_KEY] = GetRadioData(p.PSPD_przeplywPanelRadio);
             }
 
-            if (control as Page5 != null)
+            if (control is Page5)
             {
                 Page5 p = (Page5)control;
 
@@ -315,7 +315,7 @@ namespace Lormebex.Ciaza.Ciaza15
 
         public override void SetData(Control control)
         {
-            if (control as Przeplywy != null)
+            if (control is Przeplywy)
             {
                 Przeplywy p = control as Przeplywy;
                 p.checkBoxZylapep.Checked = GetBool(ZYLA_PEPKOWA_CHECK);
@@ -339,7 +339,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 p.textBoxKomentarz.Text = GetString(PRZEPLYWKOMENT_KEY);
             }
 
-            if (control as Page2 != null)
+            if (control is Page2)
             {
                 Page2 p = (Page2)control;
                 SetRadioData(ASP_KEY, p.CzynnoscSercaGroup);
@@ -371,7 +371,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 p.Hadlock3BW.Text = GetString(MASA_HADLOCK3_KEY);
             }
 
-            if (control as Page2b != null)
+            if (control is Page2b)
             {
                 Page2b p = (Page2b)control;
                 SetRadioData(DETAL_KEY, p.DetalicznaOcenaGroup);
@@ -393,7 +393,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 p.checkBoxPZyla.Checked = GetBool(PSPD_PPZ_CHECK);
             }
 
-            if (control as Page5 != null)
+            if (control is Page5)
             {
                 Page5 p = (Page5)control;
                 SetCheckBoxData(ZARODEK2_DATA_KEY, p.Zarodek2Group);
@@ -414,7 +414,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 p.textKomentarz.Text = GetString(TEXT_KOMENTARZ_KEY);
             }
 
-            if (control as Page2 != null)
+            if (control is Page2)
             {
                 Page2 p = (Page2)control;
                 p.checkBoxCRL.Checked = GetBool(BADANIE2_CHECK);
