@@ -862,8 +862,8 @@ namespace Lormebex.Ciaza.Ciaza15
             {
                 render.NewLine();
                 render.Write("Kość nosowa: ");
-                int ba = GetInt(KOSC_WID_KEY);
-                if (ba == 1)
+                int widocznosc = GetInt(KOSC_WID_KEY);
+                if (widocznosc == 1)
                 {
                     render.Write("widoczna");
                     if (!EmptyVal(KOSC_DLUG_KEY))
@@ -871,7 +871,7 @@ namespace Lormebex.Ciaza.Ciaza15
                         render.Write(", długość: " + GetDouble(KOSC_DLUG_KEY).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "\u00A0mm");
                     }
                 }
-                if (ba == 2)
+                if (widocznosc == 2)
                 {
                     render.Font(Render.DefaultUnderlineFont);
                     render.Write("niewidoczna");
@@ -893,20 +893,20 @@ namespace Lormebex.Ciaza.Ciaza15
                 render.Write("Przepływ w przewodzie żylnym (DV)");
                 render.Font(Render.DefaultFont);
                 render.NewLine();
-                int pi = GetInt(PSPD_PRZEPLYW_KEY);
-                if (pi == 1)
+                int przeplyw = GetInt(PSPD_PRZEPLYW_KEY);
+                if (przeplyw == 1)
                 {
                     render.Write("Prawidłowa fala tętna żylnego");
                     render.Write(". ");
                 }
-                if (pi == 3)
+                if (przeplyw == 3)
                 {
                     render.Font(Render.DefaultUnderlineFont);
                     render.Write("Zerowa fala A");
                     render.Font(Render.DefaultFont);
                     render.Write(". ");
                 }
-                if (pi == 2)
+                if (przeplyw == 2)
                 {
                     render.Write("Ujemna fala A");
                     render.Write(". ");
