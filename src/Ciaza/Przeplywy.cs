@@ -11,7 +11,7 @@ namespace Lormebex.Ciaza
 	public class Przeplywy : UserControl
 	{
 		public ItemSelector PrzeplywySelector;
-		public NumericTextBox PepowinaPI, PepowinaRI, PepowinaSD, SrodkowaPI, SrodkowaRI, SrodkowaDS;
+		public NumericTextBox PepowinaPI, PepowinaRI, PepowinaSD, SrodkowaPI, SrodkowaRI, SrodkowaSD;
 		public NumericTextBox PrawaPI, PrawaRI, PrawaSD, LewaPI, LewaRI, LewaSD;
 		public TextBox CPP, CPR;
 		public CheckBox checkBoxZylapep;
@@ -40,7 +40,7 @@ namespace Lormebex.Ciaza
 			this.groupBox2 = new GroupBox();
 			this.SrodkowaPI = new NumericTextBox();
 			this.SrodkowaRI = new NumericTextBox();
-			this.SrodkowaDS = new NumericTextBox();
+			this.SrodkowaSD = new NumericTextBox();
 			this.groupBox3 = new GroupBox();
 			this.label4 = new Label();
 			this.CPP = new TextBox();
@@ -111,7 +111,7 @@ namespace Lormebex.Ciaza
 			// 
 			// groupBox2: Tętnica środkowa mózgu
 			// 
-			this.groupBox2.Controls.AddRange(new Control[] { this.SrodkowaPI, this.SrodkowaRI, this.SrodkowaDS });
+			this.groupBox2.Controls.AddRange(new Control[] { this.SrodkowaPI, this.SrodkowaRI, this.SrodkowaSD });
 			this.groupBox2.Location = new Point(0, 74);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new Size(304, 40);
@@ -125,10 +125,10 @@ namespace Lormebex.Ciaza
 			this.SrodkowaRI.Location = new Point(208, 14);
 			this.SrodkowaRI.Name = "SrodkowaRI";
 			this.SrodkowaRI.Size = new Size(40, 20);
-			this.SrodkowaDS.AllowFloat = true;
-			this.SrodkowaDS.Location = new Point(256, 14);
-			this.SrodkowaDS.Name = "SrodkowaDS";
-			this.SrodkowaDS.Size = new Size(40, 20);
+			this.SrodkowaSD.AllowFloat = true;
+			this.SrodkowaSD.Location = new Point(256, 14);
+			this.SrodkowaSD.Name = "SrodkowaSD";
+			this.SrodkowaSD.Size = new Size(40, 20);
 			// 
 			// groupBox3: Współczynniki mózgowo-pępowinowe
 			// 

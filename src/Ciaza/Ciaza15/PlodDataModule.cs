@@ -216,7 +216,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 base[PEPOWINA_SD_KEY] = p.PepowinaSD.DoubleValue;
                 base[SRODKOWA_PI_KEY] = p.SrodkowaPI.DoubleValue;
                 base[SRODKOWA_RI_KEY] = p.SrodkowaRI.DoubleValue;
-                base[SRODKOWA_SD_KEY] = p.SrodkowaDS.DoubleValue;
+                base[SRODKOWA_SD_KEY] = p.SrodkowaSD.DoubleValue;
                 base[CPP_KEY] = p.CPP.Text;
                 base[CPR_KEY] = p.CPR.Text;
                 base[ZYLA_KEY] = GetRadioData(p);
@@ -324,7 +324,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 p.PepowinaSD.Text = GetDouble(PEPOWINA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 p.SrodkowaPI.Text = GetDouble(SRODKOWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 p.SrodkowaRI.Text = GetDouble(SRODKOWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                p.SrodkowaDS.Text = GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                p.SrodkowaSD.Text = GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 p.CPP.Text = GetString(CPP_KEY);
                 p.CPR.Text = GetString(CPR_KEY);
                 SetRadioData(ZYLA_KEY, p);
